@@ -30,7 +30,7 @@ namespace UnityEngine {
 	enum TouchPhase { Ended }
 	record Touch(TouchPhase phase, Point position);
 	static class Input {
-		public static Touch[] touches = [];
+		public static Touch[] touches;
 		public static int touchCount => touches.Length;
 	}
 	static class PlayerPrefs {
